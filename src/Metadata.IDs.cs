@@ -42,6 +42,7 @@ namespace Google.Android.Material.TextField
 			}
 		}
 
+		static Delegate? cb_getEndIconScaleType;
 		/// <summary>
 		/// The delegate is built on the first request and stored in a static field, so later
 		/// requests return the same instance.
@@ -66,6 +67,7 @@ namespace Google.Android.Material.TextField
 			return JNIEnv.ToLocalJniHandle (layout.EndIconScaleType);
 		}
 
+		static Delegate? cb_setEndIconScaleType_Landroid_widget_ImageView_ScaleType_;
 		static Delegate GetSetEndIconScaleType_Landroid_widget_ImageView_ScaleType_Handler ()
 		{
 			if (cb_setEndIconScaleType_Landroid_widget_ImageView_ScaleType_ == null)
@@ -112,6 +114,7 @@ namespace Google.Android.Material.TextField
 			}
 		}
 
+		static Delegate? cb_isEndIconVisible;
 		static Delegate GetIsEndIconVisibleHandler ()
 		{
 			if (cb_isEndIconVisible == null)
@@ -129,6 +132,7 @@ namespace Google.Android.Material.TextField
 			return layout.EndIconVisible;
 		}
 
+		static Delegate? cb_setEndIconVisible_Z;
 		static Delegate GetSetEndIconVisible_ZHandler ()
 		{
 			if (cb_setEndIconVisible_Z == null)
@@ -162,6 +166,7 @@ namespace Google.Android.Material.TextField
 			}
 		}
 
+		static Delegate? cb_getError;
 		static Delegate GetGetErrorHandler ()
 		{
 			if (cb_getError == null)
@@ -180,6 +185,7 @@ namespace Google.Android.Material.TextField
 			return CharSequence.ToLocalJniHandle (layout.ErrorFormatted);
 		}
 
+		static Delegate? cb_setError_Ljava_lang_CharSequence_;
 		static Delegate GetSetError_Ljava_lang_CharSequence_Handler ()
 		{
 			if (cb_setError_Ljava_lang_CharSequence_ == null)
@@ -247,6 +253,7 @@ namespace Google.Android.Material.TextField
 			}
 		}
 
+		static Delegate? cb_getErrorAccessibilityLiveRegion;
 		static Delegate GetGetErrorAccessibilityLiveRegionHandler ()
 		{
 			if (cb_getErrorAccessibilityLiveRegion == null)
@@ -263,6 +270,7 @@ namespace Google.Android.Material.TextField
 			return layout.ErrorAccessibilityLiveRegion;
 		}
 
+		static Delegate? cb_setErrorAccessibilityLiveRegion_I;
 		static Delegate GetSetErrorAccessibilityLiveRegion_IHandler ()
 		{
 			if (cb_setErrorAccessibilityLiveRegion_I == null)
@@ -295,6 +303,7 @@ namespace Google.Android.Material.TextField
 			}
 		}
 
+		static Delegate? cb_getErrorContentDescription;
 		static Delegate GetGetErrorContentDescriptionHandler ()
 		{
 			if (cb_getErrorContentDescription == null)
@@ -310,6 +319,7 @@ namespace Google.Android.Material.TextField
 			return CharSequence.ToLocalJniHandle (layout.ErrorContentDescriptionFormatted);
 		}
 
+		static Delegate? cb_setErrorContentDescription_Ljava_lang_CharSequence_;
 		static Delegate GetSetErrorContentDescription_Ljava_lang_CharSequence_Handler ()
 		{
 			if (cb_setErrorContentDescription_Ljava_lang_CharSequence_ == null)
@@ -365,6 +375,7 @@ namespace Google.Android.Material.TextField
 			}
 		}
 
+		static Delegate? cb_getErrorCurrentTextColors;
 		static Delegate GetGetErrorCurrentTextColorsHandler ()
 		{
 			if (cb_getErrorCurrentTextColors == null)
@@ -393,6 +404,7 @@ namespace Google.Android.Material.TextField
 			}
 		}
 
+		static Delegate? cb_isErrorEnabled;
 		static Delegate GetIsErrorEnabledHandler ()
 		{
 			if (cb_isErrorEnabled == null)
@@ -409,6 +421,7 @@ namespace Google.Android.Material.TextField
 			return layout.ErrorEnabled;
 		}
 
+		static Delegate? cb_setErrorEnabled_Z;
 		static Delegate GetSetErrorEnabled_ZHandler ()
 		{
 			if (cb_setErrorEnabled_Z == null)
@@ -440,6 +453,7 @@ namespace Google.Android.Material.TextField
 			}
 		}
 
+		static Delegate? cb_getErrorIconDrawable;
 		static Delegate GetGetErrorIconDrawableHandler ()
 		{
 			if (cb_getErrorIconDrawable == null)
@@ -457,6 +471,7 @@ namespace Google.Android.Material.TextField
 			return JNIEnv.ToLocalJniHandle (layout.ErrorIconDrawable);
 		}
 
+		static Delegate? cb_setErrorIconDrawable_Landroid_graphics_drawable_Drawable_;
 		static Delegate GetSetErrorIconDrawable_Landroid_graphics_drawable_Drawable_Handler ()
 		{
 			if (cb_setErrorIconDrawable_Landroid_graphics_drawable_Drawable_ == null)
@@ -500,6 +515,7 @@ namespace Google.Android.Material.TextField
 			}
 		}
 
+		static Delegate? cb_isExpandedHintEnabled;
 		static Delegate GetIsExpandedHintEnabledHandler ()
 		{
 			if (cb_isExpandedHintEnabled == null)
@@ -516,6 +532,7 @@ namespace Google.Android.Material.TextField
 			return layout.ExpandedHintEnabled;
 		}
 
+		static Delegate? cb_setExpandedHintEnabled_Z;
 		static Delegate GetSetExpandedHintEnabled_ZHandler ()
 		{
 			if (cb_setExpandedHintEnabled_Z == null)
@@ -548,6 +565,7 @@ namespace Google.Android.Material.TextField
 			}
 		}
 
+		static Delegate? cb_getHelperText;
 		static Delegate GetGetHelperTextHandler ()
 		{
 			if (cb_getHelperText == null)
@@ -562,6 +580,7 @@ namespace Google.Android.Material.TextField
 			return CharSequence.ToLocalJniHandle (layout.HelperTextFormatted);
 		}
 
+		static Delegate? cb_setHelperText_Ljava_lang_CharSequence_;
 		static Delegate GetSetHelperText_Ljava_lang_CharSequence_Handler ()
 		{
 			if (cb_setHelperText_Ljava_lang_CharSequence_ == null)
@@ -616,6 +635,7 @@ namespace Google.Android.Material.TextField
 			}
 		}
 
+		static Delegate? cb_getHelperTextCurrentTextColor;
 		static Delegate GetGetHelperTextCurrentTextColorHandler ()
 		{
 			if (cb_getHelperTextCurrentTextColor == null)
@@ -642,6 +662,7 @@ namespace Google.Android.Material.TextField
 			}
 		}
 
+		static Delegate? cb_isHelperTextEnabled;
 		static Delegate GetIsHelperTextEnabledHandler ()
 		{
 			if (cb_isHelperTextEnabled == null)
@@ -656,6 +677,7 @@ namespace Google.Android.Material.TextField
 			return layout.HelperTextEnabled;
 		}
 
+		static Delegate? cb_setHelperTextEnabled_Z;
 		static Delegate GetSetHelperTextEnabled_ZHandler ()
 		{
 			if (cb_setHelperTextEnabled_Z == null)
@@ -687,6 +709,7 @@ namespace Google.Android.Material.TextField
 			}
 		}
 
+		static Delegate? cb_getHint;
 		static Delegate GetGetHintHandler ()
 		{
 			if (cb_getHint == null)
@@ -701,6 +724,7 @@ namespace Google.Android.Material.TextField
 			return CharSequence.ToLocalJniHandle (layout.HintFormatted);
 		}
 
+		static Delegate? cb_setHint_Ljava_lang_CharSequence_;
 		/// <summary>
 		/// Builds the setHint callback delegate on first request and caches it in a static field
 		/// for reuse.
@@ -710,6 +734,44 @@ namespace Google.Android.Material.TextField
 			if (cb_setHint_Ljava_lang_CharSequence_ == null)
 				cb_setHint_Ljava_lang_CharSequence_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_SetHint_Ljava_lang_CharSequence_));
 			return cb_setHint_Ljava_lang_CharSequence_;
+		}
+
+		static void n_SetHint_Ljava_lang_CharSequence_ (IntPtr jnienv, IntPtr native__this, IntPtr native_hint)
+		{
+			var layout = Java.Lang.Object.GetObject<TextInputLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var hint = Java.Lang.Object.GetObject<Java.Lang.ICharSequence> (native_hint, JniHandleOwnership.DoNotTransfer);
+			layout.HintFormatted = hint;
+		}
+
+		public virtual unsafe Java.Lang.ICharSequence HintFormatted {
+			[Register ("getHint", "()Ljava/lang/CharSequence;", "GetGetHintHandler")]
+			get {
+				const string id = "getHint.()Ljava/lang/CharSequence;";
+				var result = _members.InstanceMethods.InvokeVirtualObjectMethod (id, this, null);
+				return Java.Lang.Object.GetObject<Java.Lang.ICharSequence> (result.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setHint", "(Ljava/lang/CharSequence;)V", "GetSetHint_Ljava_lang_CharSequence_Handler")]
+			set {
+				const string id = "setHint.(Ljava/lang/CharSequence;)V";
+				IntPtr native_value = CharSequence.ToLocalJniHandle (value);
+				try {
+					JniArgumentValue* args = stackalloc JniArgumentValue [1];
+					args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (id, this, args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+					GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public string Hint {
+			get { return HintFormatted == null ? null : HintFormatted.ToString (); }
+			set {
+				var text = value == null ? null : new Java.Lang.String (value);
+				HintFormatted = text;
+				text?.Dispose ();
+			}
 		}
 	}
 }

@@ -19,6 +19,37 @@ namespace Google.Android.Material.TextField
 {
     public partial class TextInputLayout : LinearLayout
     {
+#pragma warning disable 0169
+        static Delegate? cb_isPasswordVisibilityToggleEnabled;
+        static Delegate GetIsPasswordVisibilityToggleEnabledHandler ()
+        {
+            if (cb_isPasswordVisibilityToggleEnabled is null)
+                cb_isPasswordVisibilityToggleEnabled = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsPasswordVisibilityToggleEnabled);
+            return cb_isPasswordVisibilityToggleEnabled;
+        }
+
+        static bool n_IsPasswordVisibilityToggleEnabled (IntPtr jnienv, IntPtr native__this)
+        {
+            return Java.Lang.Object.GetObject<TextInputLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.PasswordVisibilityToggleEnabled;
+        }
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+        static Delegate? cb_setPasswordVisibilityToggleEnabled_Z;
+        static Delegate GetSetPasswordVisibilityToggleEnabled_ZHandler ()
+        {
+            if (cb_setPasswordVisibilityToggleEnabled_Z is null)
+                cb_setPasswordVisibilityToggleEnabled_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_SetPasswordVisibilityToggleEnabled_Z);
+            return cb_setPasswordVisibilityToggleEnabled_Z;
+        }
+
+        static void n_SetPasswordVisibilityToggleEnabled_Z (IntPtr jnienv, IntPtr native__this, bool enabled)
+        {
+            var __this = Java.Lang.Object.GetObject<TextInputLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            __this.PasswordVisibilityToggleEnabled = enabled;
+        }
+#pragma warning restore 0169
+
         /// <summary>
         /// A boolean switch read and written straight through JNI. A bool is a primitive, so
         /// neither accessor creates or releases any reference.
@@ -54,6 +85,7 @@ namespace Google.Android.Material.TextField
         }
 
 #pragma warning disable 0169
+        static Delegate? cb_getPlaceholderText;
         /// <summary>
         /// Named by the Register attribute on the PlaceholderTextFormatted getter. It builds the
         /// callback delegate on the first request and returns the cached cb_getPlaceholderText on
@@ -83,6 +115,7 @@ namespace Google.Android.Material.TextField
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+        static Delegate? cb_setPlaceholderText_Ljava_lang_CharSequence_;
         /// <summary>
         /// Supplies the setter callback for placeholder text. It is created once and cached in its
         /// cb_ field, like every other handler getter here.
@@ -170,6 +203,7 @@ namespace Google.Android.Material.TextField
         }
 
 #pragma warning disable 0169
+        static Delegate? cb_getPlaceholderTextAppearance;
         /// <summary>
         /// Handler getter for the text-appearance getter callback. The delegate is cached in
         /// cb_getPlaceholderTextAppearance after its first use.
@@ -195,6 +229,7 @@ namespace Google.Android.Material.TextField
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+        static Delegate? cb_setPlaceholderTextAppearance_I;
         /// <summary>
         /// Handler getter for the text-appearance setter callback, built and cached in the same
         /// way.
@@ -241,6 +276,7 @@ namespace Google.Android.Material.TextField
         }
 
 #pragma warning disable 0169
+        static Delegate? cb_getPlaceholderTextColor;
         /// <summary>
         /// Handler getter for the callback behind getPlaceholderTextColor.
         /// </summary>
@@ -261,6 +297,7 @@ namespace Google.Android.Material.TextField
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+        static Delegate? cb_setPlaceholderTextColor_Landroid_content_res_ColorStateList_;
         static Delegate GetSetPlaceholderTextColor_Landroid_content_res_ColorStateList_Handler ()
         {
             if (cb_setPlaceholderTextColor_Landroid_content_res_ColorStateList_ is null)
@@ -313,6 +350,7 @@ namespace Google.Android.Material.TextField
         }
 
 #pragma warning disable 0169
+        static Delegate? cb_getPrefixText;
         /// <summary>
         /// The prefix-text handlers follow the placeholder pattern, with one cached delegate for
         /// the getter callback.
@@ -333,6 +371,7 @@ namespace Google.Android.Material.TextField
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+        static Delegate? cb_setPrefixText_Ljava_lang_CharSequence_;
         static Delegate GetSetPrefixText_Ljava_lang_CharSequence_Handler ()
         {
             if (cb_setPrefixText_Ljava_lang_CharSequence_ is null)
@@ -397,6 +436,7 @@ namespace Google.Android.Material.TextField
         }
 
 #pragma warning disable 0169
+        static Delegate? cb_getPrefixTextColor;
         /// <summary>
         /// Handler getter for the prefix color callback, cached after its first creation.
         /// </summary>
@@ -416,6 +456,7 @@ namespace Google.Android.Material.TextField
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+        static Delegate? cb_setPrefixTextColor_Landroid_content_res_ColorStateList_;
         static Delegate GetSetPrefixTextColor_Landroid_content_res_ColorStateList_Handler ()
         {
             if (cb_setPrefixTextColor_Landroid_content_res_ColorStateList_ is null)
@@ -462,6 +503,7 @@ namespace Google.Android.Material.TextField
         }
 
 #pragma warning disable 0169
+        static Delegate? cb_getPrefixTextView;
         /// <summary>
         /// There is only a getter callback because PrefixTextView has no setter.
         /// </summary>
@@ -495,6 +537,7 @@ namespace Google.Android.Material.TextField
         }
 
 #pragma warning disable 0169
+        static Delegate? cb_getShapeAppearanceModel;
         /// <summary>
         /// Handler getter for the shape-model getter callback.
         /// </summary>
@@ -513,6 +556,7 @@ namespace Google.Android.Material.TextField
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+        static Delegate? cb_setShapeAppearanceModel_Lcom_google_android_material_shape_ShapeAppearanceModel_;
         static Delegate GetSetShapeAppearanceModel_Lcom_google_android_material_shape_ShapeAppearanceModel_Handler ()
         {
             if (cb_setShapeAppearanceModel_Lcom_google_android_material_shape_ShapeAppearanceModel_ is null)
@@ -559,6 +603,7 @@ namespace Google.Android.Material.TextField
         }
 
 #pragma warning disable 0169
+        static Delegate? cb_isStartIconCheckable;
         /// <summary>
         /// Handler getter for the callback behind isStartIconCheckable.
         /// </summary>
@@ -580,6 +625,7 @@ namespace Google.Android.Material.TextField
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+        static Delegate? cb_setStartIconCheckable_Z;
         /// <summary>
         /// Handler getter for the checkable setter callback.
         /// </summary>
@@ -621,6 +667,7 @@ namespace Google.Android.Material.TextField
         }
 
 #pragma warning disable 0169
+        static Delegate? cb_getStartIconContentDescription;
         /// <summary>
         /// Handler getter for the start-icon content-description getter callback.
         /// </summary>
@@ -640,6 +687,7 @@ namespace Google.Android.Material.TextField
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+        static Delegate? cb_setStartIconContentDescription_Ljava_lang_CharSequence_;
         static Delegate GetSetStartIconContentDescription_Ljava_lang_CharSequence_Handler ()
         {
             if (cb_setStartIconContentDescription_Ljava_lang_CharSequence_ is null)
@@ -706,6 +754,7 @@ namespace Google.Android.Material.TextField
         }
 
 #pragma warning disable 0169
+        static Delegate? cb_getStartIconDrawable;
         /// <summary>
         /// Handler getter for the start-icon drawable getter callback.
         /// </summary>
@@ -724,6 +773,7 @@ namespace Google.Android.Material.TextField
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+        static Delegate? cb_setStartIconDrawable_Landroid_graphics_drawable_Drawable_;
         static Delegate GetSetStartIconDrawable_Landroid_graphics_drawable_Drawable_Handler ()
         {
             if (cb_setStartIconDrawable_Landroid_graphics_drawable_Drawable_ is null)
@@ -770,6 +820,7 @@ namespace Google.Android.Material.TextField
         }
 
 #pragma warning disable 0169
+        static Delegate? cb_getStartIconMinSize;
         /// <summary>
         /// Handler getter for the minimum-size getter callback, cached in cb_getStartIconMinSize.
         /// </summary>
@@ -789,6 +840,7 @@ namespace Google.Android.Material.TextField
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+        static Delegate? cb_setStartIconMinSize_I;
         /// <summary>
         /// Handler getter for the minimum-size setter callback, built once and cached like all the
         /// others.
@@ -799,6 +851,27 @@ namespace Google.Android.Material.TextField
                 cb_setStartIconMinSize_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_SetStartIconMinSize_I);
             return cb_setStartIconMinSize_I;
         }
+
+        static void n_SetStartIconMinSize_I (IntPtr jnienv, IntPtr native__this, int iconSize)
+        {
+            var __this = Java.Lang.Object.GetObject<TextInputLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            __this.StartIconMinSize = iconSize;
+        }
 #pragma warning restore 0169
+
+        public virtual unsafe int StartIconMinSize {
+            [Register ("getStartIconMinSize", "()I", "GetGetStartIconMinSizeHandler")]
+            get {
+                const string __id = "getStartIconMinSize.()I";
+                return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+            }
+            [Register ("setStartIconMinSize", "(I)V", "GetSetStartIconMinSize_IHandler")]
+            set {
+                const string __id = "setStartIconMinSize.(I)V";
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue (value);
+                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+            }
+        }
     }
 }

@@ -15,8 +15,65 @@ using Android.Widget;
 using Java.Interop;
 
 namespace Google.Android.Material.TextField {
+	[global::Android.Runtime.Register ("com/google/android/material/textfield/TextInputLayout", DoNotGenerateAcw=true)]
 	public partial class TextInputLayout : global::Android.Widget.LinearLayout {
-		
+		static readonly JniPeerMembers _members = new JniPeerMembers ("com/google/android/material/textfield/TextInputLayout", typeof (TextInputLayout));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected TextInputLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public unsafe TextInputLayout (global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "(Landroid/content/Context;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				global::System.GC.KeepAlive (context);
+			}
+		}
+
+		static Delegate? cb_getBoxStrokeWidth;
+		static Delegate GetGetBoxStrokeWidthHandler ()
+		{
+			if (cb_getBoxStrokeWidth == null)
+				cb_getBoxStrokeWidth = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetBoxStrokeWidth);
+			return cb_getBoxStrokeWidth;
+		}
+
+		static int n_GetBoxStrokeWidth (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<TextInputLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.BoxStrokeWidth;
+		}
+
+		static Delegate? cb_setBoxStrokeWidth_I;
+		static Delegate GetSetBoxStrokeWidth_IHandler ()
+		{
+			if (cb_setBoxStrokeWidth_I == null)
+				cb_setBoxStrokeWidth_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_SetBoxStrokeWidth_I);
+			return cb_setBoxStrokeWidth_I;
+		}
+
 		static void n_SetBoxStrokeWidth_I (IntPtr jnienv, IntPtr native__this, int boxStrokeWidth)
 		{
 			var __this = global::Java.Lang.Object.GetObject<TextInputLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -36,6 +93,7 @@ namespace Google.Android.Material.TextField {
 			}
 		}
 		
+		static Delegate? cb_getBoxStrokeWidthFocused;
 		static Delegate GetGetBoxStrokeWidthFocusedHandler ()
 		{
 			if (cb_getBoxStrokeWidthFocused == null)
@@ -49,6 +107,7 @@ namespace Google.Android.Material.TextField {
 			return __this.BoxStrokeWidthFocused;
 		}
 		
+		static Delegate? cb_setBoxStrokeWidthFocused_I;
 		static Delegate GetSetBoxStrokeWidthFocused_IHandler ()
 		{
 			if (cb_setBoxStrokeWidthFocused_I == null)
@@ -75,6 +134,7 @@ namespace Google.Android.Material.TextField {
 			}
 		}
 		
+		static Delegate? cb_isCounterEnabled;
 		static Delegate GetIsCounterEnabledHandler ()
 		{
 			if (cb_isCounterEnabled == null)
@@ -88,6 +148,7 @@ namespace Google.Android.Material.TextField {
 			return __this.CounterEnabled;
 		}
 		
+		static Delegate? cb_setCounterEnabled_Z;
 		static Delegate GetSetCounterEnabled_ZHandler ()
 		{
 			if (cb_setCounterEnabled_Z == null)
@@ -114,6 +175,7 @@ namespace Google.Android.Material.TextField {
 			}
 		}
 		
+		static Delegate? cb_getCounterMaxLength;
 		static Delegate GetGetCounterMaxLengthHandler ()
 		{
 			if (cb_getCounterMaxLength == null)
@@ -127,6 +189,7 @@ namespace Google.Android.Material.TextField {
 			return __this.CounterMaxLength;
 		}
 		
+		static Delegate? cb_setCounterMaxLength_I;
 		static Delegate GetSetCounterMaxLength_IHandler ()
 		{
 			if (cb_setCounterMaxLength_I == null)
@@ -153,6 +216,7 @@ namespace Google.Android.Material.TextField {
 			}
 		}
 		
+		static Delegate? cb_getCounterOverflowTextColor;
 		static Delegate GetGetCounterOverflowTextColorHandler ()
 		{
 			if (cb_getCounterOverflowTextColor == null)
@@ -166,6 +230,7 @@ namespace Google.Android.Material.TextField {
 			return JNIEnv.ToLocalJniHandle (__this.CounterOverflowTextColor);
 		}
 		
+		static Delegate? cb_setCounterOverflowTextColor_Landroid_content_res_ColorStateList_;
 		static Delegate GetSetCounterOverflowTextColor_Landroid_content_res_ColorStateList_Handler ()
 		{
 			if (cb_setCounterOverflowTextColor_Landroid_content_res_ColorStateList_ == null)
@@ -197,6 +262,7 @@ namespace Google.Android.Material.TextField {
 			}
 		}
 		
+		static Delegate? cb_getCounterTextColor;
 		static Delegate GetGetCounterTextColorHandler ()
 		{
 			if (cb_getCounterTextColor == null)
@@ -210,6 +276,7 @@ namespace Google.Android.Material.TextField {
 			return JNIEnv.ToLocalJniHandle (__this.CounterTextColor);
 		}
 		
+		static Delegate? cb_setCounterTextColor_Landroid_content_res_ColorStateList_;
 		static Delegate GetSetCounterTextColor_Landroid_content_res_ColorStateList_Handler ()
 		{
 			if (cb_setCounterTextColor_Landroid_content_res_ColorStateList_ == null)
@@ -241,6 +308,7 @@ namespace Google.Android.Material.TextField {
 			}
 		}
 		
+		static Delegate? cb_getDefaultHintTextColor;
 		static Delegate GetGetDefaultHintTextColorHandler ()
 		{
 			if (cb_getDefaultHintTextColor == null)
@@ -254,6 +322,7 @@ namespace Google.Android.Material.TextField {
 			return JNIEnv.ToLocalJniHandle (__this.DefaultHintTextColor);
 		}
 		
+		static Delegate? cb_setDefaultHintTextColor_Landroid_content_res_ColorStateList_;
 		static Delegate GetSetDefaultHintTextColor_Landroid_content_res_ColorStateList_Handler ()
 		{
 			if (cb_setDefaultHintTextColor_Landroid_content_res_ColorStateList_ == null)
@@ -285,6 +354,7 @@ namespace Google.Android.Material.TextField {
 			}
 		}
 		
+		static Delegate? cb_getEditText;
 		static Delegate GetGetEditTextHandler ()
 		{
 			if (cb_getEditText == null)
@@ -304,6 +374,7 @@ namespace Google.Android.Material.TextField {
 			get { return global::Java.Lang.Object.GetObject<global::Android.Widget.EditText> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getEditText.()Landroid/widget/EditText;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
 		}
 		
+		static Delegate? cb_isEndIconCheckable;
 		static Delegate GetIsEndIconCheckableHandler ()
 		{
 			if (cb_isEndIconCheckable == null)
@@ -317,6 +388,7 @@ namespace Google.Android.Material.TextField {
 			return __this.EndIconCheckable;
 		}
 		
+		static Delegate? cb_setEndIconCheckable_Z;
 		static Delegate GetSetEndIconCheckable_ZHandler ()
 		{
 			if (cb_setEndIconCheckable_Z == null)
@@ -343,6 +415,7 @@ namespace Google.Android.Material.TextField {
 			}
 		}
 		
+		static Delegate? cb_getEndIconContentDescription;
 		static Delegate GetGetEndIconContentDescriptionHandler ()
 		{
 			if (cb_getEndIconContentDescription == null)
@@ -356,6 +429,7 @@ namespace Google.Android.Material.TextField {
 			return CharSequence.ToLocalJniHandle (__this.EndIconContentDescriptionFormatted);
 		}
 		
+		static Delegate? cb_setEndIconContentDescription_Ljava_lang_CharSequence_;
 		static Delegate GetSetEndIconContentDescription_Ljava_lang_CharSequence_Handler ()
 		{
 			if (cb_setEndIconContentDescription_Ljava_lang_CharSequence_ == null)
@@ -400,6 +474,7 @@ namespace Google.Android.Material.TextField {
 			}
 		}
 		
+		static Delegate? cb_getEndIconDrawable;
 		static Delegate GetGetEndIconDrawableHandler ()
 		{
 			if (cb_getEndIconDrawable == null)
@@ -413,6 +488,7 @@ namespace Google.Android.Material.TextField {
 			return JNIEnv.ToLocalJniHandle (__this.EndIconDrawable);
 		}
 		
+		static Delegate? cb_setEndIconDrawable_Landroid_graphics_drawable_Drawable_;
 		static Delegate GetSetEndIconDrawable_Landroid_graphics_drawable_Drawable_Handler ()
 		{
 			if (cb_setEndIconDrawable_Landroid_graphics_drawable_Drawable_ == null)
@@ -444,6 +520,7 @@ namespace Google.Android.Material.TextField {
 			}
 		}
 		
+		static Delegate? cb_getEndIconMinSize;
 		static Delegate GetGetEndIconMinSizeHandler ()
 		{
 			if (cb_getEndIconMinSize == null)
@@ -457,6 +534,7 @@ namespace Google.Android.Material.TextField {
 			return __this.EndIconMinSize;
 		}
 		
+		static Delegate? cb_setEndIconMinSize_I;
 		static Delegate GetSetEndIconMinSize_IHandler ()
 		{
 			if (cb_setEndIconMinSize_I == null)
@@ -483,6 +561,7 @@ namespace Google.Android.Material.TextField {
 			}
 		}
 		
+		static Delegate? cb_getEndIconMode;
 		static Delegate GetGetEndIconModeHandler ()
 		{
 			if (cb_getEndIconMode == null)
@@ -496,6 +575,7 @@ namespace Google.Android.Material.TextField {
 			return __this.EndIconMode;
 		}
 		
+		static Delegate? cb_setEndIconMode_I;
 		static Delegate GetSetEndIconMode_IHandler ()
 		{
 			if (cb_setEndIconMode_I == null)
