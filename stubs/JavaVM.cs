@@ -25,6 +25,9 @@ namespace Java.Interop
 		static readonly Dictionary<JavaObject, IJavaObject> peers = new (ReferenceEqualityComparer.Instance);
 		static readonly Dictionary<string, JavaObject> statics = new ();
 		static long next;
+		static readonly Lazy<Dictionary<string, Type>> registered = new (() => typeof (JavaVM).Assembly.GetTypes ()
+			.Where (t => t.GetCustomAttribute<RegisterAttribute> (false) != null)
+			.ToDictionary (t => t.GetCustomAttribute<RegisterAttribute> (false)!.Name));
 
 		internal static IntPtr NewRef (JavaObject? o)
 		{
@@ -79,9 +82,8 @@ namespace Java.Interop
 		internal static Type PeerType (IntPtr handle, Type wanted)
 		{
 			for (string? c = Deref (handle)!.ClassName; c != null; c = supers.GetValueOrDefault (c))
-				foreach (var t in typeof (JavaVM).Assembly.GetTypes ())
-					if (t.GetCustomAttribute<RegisterAttribute> (false)?.Name == c && wanted.IsAssignableFrom (t))
-						return t;
+				if (registered.Value.TryGetValue (c, out var t) && wanted.IsAssignableFrom (t))
+					return t;
 			if (wanted.IsInterface || wanted.IsAbstract)
 				throw new InvalidCastException (wanted.FullName);
 			return wanted;
