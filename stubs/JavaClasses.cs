@@ -2,6 +2,7 @@
 // Android classes it uses), run by the stand-in JavaVM: each Java object keeps what its setters store.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Java.Interop
 {
@@ -47,7 +48,7 @@ namespace Java.Interop
 						self.Fields ["EditText"] = child;
 				return null;
 			};
-			methods ["android/content/res/ColorStateList/<init>"] = (self, a) => self.Fields ["colors"] = a [1];
+			methods ["android/content/res/ColorStateList/<init>"] = (self, a) => { self.Fields ["states"] = a [0]; return self.Fields ["colors"] = a [1]; };
 		}
 
 		static void Properties (string type, params string [] names)
@@ -59,8 +60,9 @@ namespace Java.Interop
 			}
 		}
 
-		// A view with no state shows the first colour of its colour list.
+		// A view with no state shows the first colour whose state set asks for no state to be on.
 		static object CurrentColor (JavaObject self, string list) =>
-			self.Fields.GetValueOrDefault (list) is JavaObject colors ? ((int []) colors.Fields ["colors"]!) [0] : 0;
+			self.Fields.GetValueOrDefault (list) is JavaObject colors ? ((int []) colors.Fields ["colors"]!)
+				.Where ((c, i) => ((int [][]) colors.Fields ["states"]!) [i].All (s => s < 0)).FirstOrDefault () : 0;
 	}
 }

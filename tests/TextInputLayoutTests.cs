@@ -86,6 +86,9 @@ public class TextInputLayoutTests
 		JavaVM.Call (layout.Handle, "setHelperTextColor", "(Landroid/content/res/ColorStateList;)V", Colors (12));
 		Assert.Equal (11, layout.ErrorCurrentTextColors);
 		Assert.Equal (12, layout.HelperTextCurrentTextColor);
+		var focusedFirst = new ColorStateList (new [] { new [] { 16842908 }, new int [0] }, new [] { 13, 14 });
+		JavaVM.Call (layout.Handle, "setErrorTextColor", "(Landroid/content/res/ColorStateList;)V", focusedFirst);
+		Assert.Equal (14, layout.ErrorCurrentTextColors);
 	}
 
 	[Fact]
