@@ -62,7 +62,7 @@ namespace Java.Interop
 
 		// A view with no state shows the first colour whose state set asks for no state to be on.
 		static object CurrentColor (JavaObject self, string list) =>
-			self.Fields.GetValueOrDefault (list) is JavaObject colors ? ((int []) colors.Fields ["colors"]!)
-				.Where ((c, i) => ((int [][]) colors.Fields ["states"]!) [i].All (s => s < 0)).FirstOrDefault () : 0;
+			self.Fields.GetValueOrDefault (list) is JavaObject colors ? ((int [][]) colors.Fields ["states"]!)
+				.Zip ((int []) colors.Fields ["colors"]!).FirstOrDefault (p => p.First.All (s => s < 0)).Second : 0;
 	}
 }
