@@ -104,7 +104,7 @@ namespace Google.Android.Material.TextField
 					// A null value is sent as a zero handle, which Java receives as null.
 					// Otherwise the peer's existing handle is passed as is, so no new reference is
 					// made and none needs deleting.
-					args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((Java.Lang.Object) value).Handle);
+					args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod (id, this, args);
 				} finally {
 					// KeepAlive keeps value reachable until the Java call returns, so its peer
@@ -505,7 +505,7 @@ namespace Google.Android.Material.TextField
 					JniArgumentValue* args = stackalloc JniArgumentValue [1];
 					// Null becomes a zero handle, and any other drawable passes its existing peer
 					// handle, so no local reference needs deleting afterwards.
-					args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((Java.Lang.Object) value).Handle);
+					args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod (id, this, args);
 				} finally {
 					// Keeps the drawable's peer alive across the native call so its handle stays

@@ -340,7 +340,7 @@ namespace Google.Android.Material.TextField
                     // Passes the existing handle of the Java peer directly. There is no new local
                     // reference to delete, only the KeepAlive below. A null value becomes
                     // IntPtr.Zero, which Java sees as null.
-                    __args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((Java.Lang.Object) value).Handle);
+                    __args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
                     _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
                 } finally {
                     // Holds the peer behind the passed handle until Java has returned.
@@ -494,7 +494,7 @@ namespace Google.Android.Material.TextField
                     JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                     // A null value maps to IntPtr.Zero. Otherwise the wrapper's own handle is
                     // used, so nothing needs deleting afterwards.
-                    __args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((Java.Lang.Object) value).Handle);
+                    __args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
                     _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
                 } finally {
                     GC.KeepAlive (value);
@@ -594,7 +594,7 @@ namespace Google.Android.Material.TextField
                     JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                     // Passes the model's existing handle, or IntPtr.Zero for null. KeepAlive in
                     // the finally block keeps the model alive through the call.
-                    __args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((Java.Lang.Object) value).Handle);
+                    __args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
                     _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
                 } finally {
                     GC.KeepAlive (value);
@@ -811,7 +811,7 @@ namespace Google.Android.Material.TextField
                     JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                     // Null becomes IntPtr.Zero. Otherwise the drawable's own handle is passed, and
                     // KeepAlive below holds the drawable until Java returns.
-                    __args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((Java.Lang.Object) value).Handle);
+                    __args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
                     _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
                 } finally {
                     GC.KeepAlive (value);

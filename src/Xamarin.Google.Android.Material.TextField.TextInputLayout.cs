@@ -44,8 +44,8 @@ namespace Google.Android.Material.TextField {
 			const string __id = "(Landroid/content/Context;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (context);
@@ -254,7 +254,7 @@ namespace Google.Android.Material.TextField {
 			set {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod ("setCounterOverflowTextColor.(Landroid/content/res/ColorStateList;)V", this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -300,7 +300,7 @@ namespace Google.Android.Material.TextField {
 			set {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod ("setCounterTextColor.(Landroid/content/res/ColorStateList;)V", this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -346,7 +346,7 @@ namespace Google.Android.Material.TextField {
 			set {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod ("setDefaultHintTextColor.(Landroid/content/res/ColorStateList;)V", this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -512,7 +512,7 @@ namespace Google.Android.Material.TextField {
 			set {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod ("setEndIconDrawable.(Landroid/graphics/drawable/Drawable;)V", this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
