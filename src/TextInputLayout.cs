@@ -66,8 +66,7 @@ namespace Google.Android.Material.TextField
                 const string __id = "isPasswordVisibilityToggleEnabled.()Z";
                 // The null argument pointer matches a method with no parameters, and the boolean
                 // result comes back already typed as bool.
-                var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-                return __rm;
+                return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
             }
             // The signature (Z)V means one boolean argument and no return value.
             [Register ("setPasswordVisibilityToggleEnabled", "(Z)V", "GetSetPasswordVisibilityToggleEnabled_ZHandler")]
@@ -265,13 +264,10 @@ namespace Google.Android.Material.TextField
             [Register ("setPlaceholderTextAppearance", "(I)V", "GetSetPlaceholderTextAppearance_IHandler")]
             set {
                 const string __id = "setPlaceholderTextAppearance.(I)V";
-                try {
-                    JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                    // The int is copied into the single argument slot by value.
-                    __args [0] = new JniArgumentValue (value);
-                    _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-                } finally {
-                }
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                // The int is copied into the single argument slot by value.
+                __args [0] = new JniArgumentValue (value);
+                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             }
         }
 
@@ -654,8 +650,7 @@ namespace Google.Android.Material.TextField
             [Register ("isStartIconCheckable", "()Z", "GetIsStartIconCheckableHandler")]
             get {
                 const string __id = "isStartIconCheckable.()Z";
-                var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-                return __rm;
+                return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
             }
             [Register ("setStartIconCheckable", "(Z)V", "GetSetStartIconCheckable_ZHandler")]
             set {
